@@ -39,6 +39,7 @@ namespace WindowsApplication1
 		private int x2 = 0;
 		private int n = 0;
 		private int ca = 0;
+		private int hgor = 0;
 		private string u;
 		private int lon = 0;
 		private string[] x = new string[200];
@@ -242,6 +243,7 @@ namespace WindowsApplication1
 			this.checkBox10.Text = "checkBox10";
 			this.checkBox10.UseVisualStyleBackColor = true;
 			this.checkBox10.Visible = false;
+			this.checkBox10.CheckStateChanged += new System.EventHandler(this.checkBox10_CheckStateChanged_1);
 			// 
 			// checkBox9
 			// 
@@ -253,6 +255,7 @@ namespace WindowsApplication1
 			this.checkBox9.Text = "checkBox9";
 			this.checkBox9.UseVisualStyleBackColor = true;
 			this.checkBox9.Visible = false;
+			this.checkBox9.CheckStateChanged += new System.EventHandler(this.checkBox9_CheckStateChanged_1);
 			// 
 			// checkBox8
 			// 
@@ -264,6 +267,7 @@ namespace WindowsApplication1
 			this.checkBox8.Text = "checkBox8";
 			this.checkBox8.UseVisualStyleBackColor = true;
 			this.checkBox8.Visible = false;
+			this.checkBox8.CheckStateChanged += new System.EventHandler(this.checkBox8_CheckStateChanged_1);
 			// 
 			// checkBox7
 			// 
@@ -275,6 +279,7 @@ namespace WindowsApplication1
 			this.checkBox7.Text = "checkBox7";
 			this.checkBox7.UseVisualStyleBackColor = true;
 			this.checkBox7.Visible = false;
+			this.checkBox7.CheckStateChanged += new System.EventHandler(this.checkBox7_CheckStateChanged_1);
 			// 
 			// checkBox6
 			// 
@@ -286,6 +291,7 @@ namespace WindowsApplication1
 			this.checkBox6.Text = "checkBox6";
 			this.checkBox6.UseVisualStyleBackColor = true;
 			this.checkBox6.Visible = false;
+			this.checkBox6.CheckStateChanged += new System.EventHandler(this.checkBox6_CheckStateChanged_1);
 			// 
 			// checkBox5
 			// 
@@ -297,6 +303,7 @@ namespace WindowsApplication1
 			this.checkBox5.Text = "checkBox5";
 			this.checkBox5.UseVisualStyleBackColor = true;
 			this.checkBox5.Visible = false;
+			this.checkBox5.CheckStateChanged += new System.EventHandler(this.checkBox5_CheckStateChanged_1);
 			// 
 			// checkBox4
 			// 
@@ -308,6 +315,7 @@ namespace WindowsApplication1
 			this.checkBox4.Text = "checkBox4";
 			this.checkBox4.UseVisualStyleBackColor = true;
 			this.checkBox4.Visible = false;
+			this.checkBox4.CheckStateChanged += new System.EventHandler(this.checkBox4_CheckStateChanged_1);
 			// 
 			// checkBox3
 			// 
@@ -319,6 +327,7 @@ namespace WindowsApplication1
 			this.checkBox3.Text = "checkBox3";
 			this.checkBox3.UseVisualStyleBackColor = true;
 			this.checkBox3.Visible = false;
+			this.checkBox3.CheckStateChanged += new System.EventHandler(this.checkBox3_CheckStateChanged_1);
 			// 
 			// checkBox2
 			// 
@@ -330,6 +339,7 @@ namespace WindowsApplication1
 			this.checkBox2.Text = "checkBox2";
 			this.checkBox2.UseVisualStyleBackColor = true;
 			this.checkBox2.Visible = false;
+			this.checkBox2.CheckStateChanged += new System.EventHandler(this.checkBox2_CheckStateChanged_1);
 			// 
 			// checkBox1
 			// 
@@ -735,6 +745,17 @@ namespace WindowsApplication1
 				px++;
 				xp[px] = lon;
 			}
+			// Unticking a remembered tick leaves 0 in xp, so only the entries still ticked are kept.
+			px = 0;
+			for (int l = 1; l <= x2; l++)
+			{
+				if (xp[l] != 0)
+				{
+					px++;
+					xp[px] = xp[l];
+				}
+			}
+			x2 = px;
 			for (int l = 0; l != x2; l++)
 			{
 				System.IO.StreamReader vb = new System.IO.StreamReader("Dinners.txt");
@@ -784,6 +805,7 @@ namespace WindowsApplication1
 						if (car2[ca] == x[xp[o + 1]])
 						{
 							ca--;
+							hgor = 1;
 						}
 					}
 					di.Close();
@@ -793,10 +815,12 @@ namespace WindowsApplication1
 						di2.WriteLine(car2[i]);
 					}
 					ca = 0;
-					for (int l = 0; l != rati.Value; l++)
+					// Only a category file that held the dinner gets it back at the new rating.
+					for (int l = 0; hgor == 1 && l != rati.Value; l++)
 					{
 						di2.WriteLine(x[xp[o + 1]]);
 					}
+					hgor = 0;
 					di2.Close();
 				}
 			}
@@ -818,6 +842,7 @@ namespace WindowsApplication1
 						if (car2[ca] == x[xp[o + 1]])
 						{
 							ca--;
+							hgor = 1;
 						}
 					}
 					di.Close();
@@ -827,10 +852,11 @@ namespace WindowsApplication1
 						di2.WriteLine(car2[i]);
 					}
 					ca = 0;
-					for (int l = 0; l != rati.Value; l++)
+					for (int l = 0; hgor == 1 && l != rati.Value; l++)
 					{
 						di2.WriteLine(x[xp[o + 1]]);
 					}
+					hgor = 0;
 					di2.Close();
 				}
 			}
@@ -852,6 +878,7 @@ namespace WindowsApplication1
 						if (car2[ca] == x[xp[o + 1]])
 						{
 							ca--;
+							hgor = 1;
 						}
 					}
 					di.Close();
@@ -861,10 +888,11 @@ namespace WindowsApplication1
 						di2.WriteLine(car2[i]);
 					}
 					ca = 0;
-					for (int l = 0; l != rati.Value; l++)
+					for (int l = 0; hgor == 1 && l != rati.Value; l++)
 					{
 						di2.WriteLine(x[xp[o + 1]]);
 					}
+					hgor = 0;
 					di2.Close();
 				}
 			}
@@ -886,6 +914,7 @@ namespace WindowsApplication1
 						if (car2[ca] == x[xp[o + 1]])
 						{
 							ca--;
+							hgor = 1;
 						}
 					}
 					di.Close();
@@ -895,10 +924,11 @@ namespace WindowsApplication1
 						di2.WriteLine(car2[i]);
 					}
 					ca = 0;
-					for (int l = 0; l != rati.Value; l++)
+					for (int l = 0; hgor == 1 && l != rati.Value; l++)
 					{
 						di2.WriteLine(x[xp[o + 1]]);
 					}
+					hgor = 0;
 					di2.Close();
 				}
 			}
@@ -920,6 +950,7 @@ namespace WindowsApplication1
 						if (car2[ca] == x[xp[o + 1]])
 						{
 							ca--;
+							hgor = 1;
 						}
 					}
 					di.Close();
@@ -929,10 +960,11 @@ namespace WindowsApplication1
 						di2.WriteLine(car2[i]);
 					}
 					ca = 0;
-					for (int l = 0; l != rati.Value; l++)
+					for (int l = 0; hgor == 1 && l != rati.Value; l++)
 					{
 						di2.WriteLine(x[xp[o + 1]]);
 					}
+					hgor = 0;
 					di2.Close();
 				}
 			}
