@@ -238,10 +238,9 @@ namespace WindowsApplication1
                 {
                     d++;
                     l++;
-                    // Keeping the exact loaded name is not a duplicate, so d drops back to 0. A
-                    // change of case alone still counts: with "Tacos" loaded, typing "tacos" is
-                    // refused.
-                    if (u91 == mys)
+                    // A line of the loaded dinner itself is not a duplicate, so d drops back to 0.
+                    // A change of case alone is a rename: with "Tacos" loaded, "tacos" is taken.
+                    if (u81 == mys)
                     {
                         d--;
                     }
@@ -678,14 +677,15 @@ namespace WindowsApplication1
 
                 }
                 g.Close();
-                // This writer stays open until the category files are done, so Dinners.txt is
-                // complete only once t.Close runs.
+                // Dinners.txt is closed before the category files are read, so a missing one
+                // cannot leave it empty.
                 StreamWriter t = new StreamWriter("Dinners.txt");
                 for (int i = m - 1, ii = 0; ii != i; ii++)
                 {
                     ii.ToString();
                     t.WriteLine(alway[ii + 1]);
                 }
+                t.Close();
                 if(u > 1)
                 {
                     n = 0; m = 0;
@@ -848,7 +848,6 @@ namespace WindowsApplication1
                 {
                     doy[ii] = "";
                 }
-                t.Close();
                 Close();
             }
         }

@@ -44,7 +44,7 @@ namespace WindowsApplication1
 		private int lon = 0;
 		private string[] x = new string[200];
 		private string[] car = new string[200];
-		private string[] car2 = new string[200];
+		private string[] car2 = new string[2000];
 		private string[] car3 = new string[200];
 		private string[] car4 = new string[200];
 		private string[] car5 = new string[200];
@@ -1037,7 +1037,7 @@ namespace WindowsApplication1
 		lon = 0;
 		i8 = 0;
 		button3.Enabled = false;
-		button2.Enabled = true;
+		button2.Enabled = false;
 		cb1 = false;
 		cb2 = false;
 		cb3 = false;
@@ -1126,6 +1126,10 @@ namespace WindowsApplication1
 		{
 			checkBox10.Text = x[lon] + "    " + lon2[10];
 			checkBox10.Show();
+		}
+		if (y > 11)
+		{
+			button2.Enabled = true;
 		}
 		System.IO.StreamReader cat = new System.IO.StreamReader("Cat.txt");
 		int vvo = 0;

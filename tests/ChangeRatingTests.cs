@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -57,6 +58,20 @@ namespace WindowsApplication1.Tests
             Assert.Equal(new[] { "D1", "D1", "D3", "D4", "D5", "D6", "D7", "D8", "D9", "D10", "D11", "D2", "D2", "D2", "D12", "D12", "D12" }, Read("Dinners.txt"));
             Assert.Equal(new[] { "D1", "D1", "D12", "D12", "D12" }, Read("Fish.txt"));
             Assert.Equal(new[] { "D3" }, Read("Easy.txt"));
+        }
+
+        [Fact]
+        public void ChangeRatingRewritesAListOfTwoHundredLines()
+        {
+            string[] lines = new[] { "D1" }.Concat(Enumerable.Range(2, 20).SelectMany(d => Enumerable.Repeat("D" + d, 10))).ToArray();
+            Write("Dinners.txt", lines);
+            using (Form10 form = Open(new Form10()))
+            {
+                Tick(Box(form, 1));
+                Click(form, "button4");
+            }
+
+            Assert.Equal(lines.Skip(1).Concat(new[] { "D1" }), Read("Dinners.txt"));
         }
 
         [Fact]

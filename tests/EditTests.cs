@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -92,6 +93,17 @@ namespace WindowsApplication1.Tests
             Assert.Empty(Read("Fish.txt"));
             Assert.Equal(new[] { "Pasta", "Pasta", "Soup" }, Read("Easy.txt"));
             Assert.True(edit.IsDisposed);
+        }
+
+        [Fact]
+        public void DeleteLeavesDinnersWrittenWhenACategoryFileIsMissing()
+        {
+            File.Delete("Easy.txt");
+            using (Edit edit = Open(new Edit()))
+            {
+                Assert.Throws<FileNotFoundException>(() => Answer("Yes", () => Click(edit, "button3")));
+            }
+            Assert.Equal(new[] { "Pasta", "Pasta", "Soup" }, Read("Dinners.txt"));
         }
     }
 }
