@@ -45,7 +45,6 @@ namespace WindowsApplication1
         /// </summary>
         string mys;
         int m = 0;
-        string b;
         private System.Windows.Forms.Button button3;
         /// <summary>
         /// Line buffer for rewrites, filled from index 1. Each file may hold at most 1998 lines
@@ -174,7 +173,6 @@ namespace WindowsApplication1
                 while (n == 0)
                 {
                     m++;
-                    b = m.ToString();
                     alway[m] = g.ReadLine();
                     string bb = alway[m] + "oo";
                     if (bb == "oo")
@@ -192,7 +190,6 @@ namespace WindowsApplication1
                 StreamWriter t = new StreamWriter("Dinners.txt");
                 for (int i = m - 1, ii = 0; ii != i; ii++)
                 {
-                    ii.ToString();
                     t.WriteLine(alway[ii + 1]);
                 }
                 q = inbox.Text;
@@ -219,7 +216,6 @@ namespace WindowsApplication1
         {
            
             int d = 0;
-            d = 0;
             int l = 0;
             StreamReader dd = new StreamReader("Dinners.txt");
 
@@ -272,7 +268,6 @@ namespace WindowsApplication1
                     while (n == 0)
                     {
                         m++;
-                        b = m.ToString();
                         alway[m] = g.ReadLine();
                         string bb = alway[m] + "oo";
                         if (bb == "oo")
@@ -295,7 +290,6 @@ namespace WindowsApplication1
                     // after a blank line is not written back.
                     for (int i = m - 1, ii = 0; ii != i; ii++)
                     {
-                        ii.ToString();
                         t.WriteLine(alway[ii + 1]);
                     }
                     q = inbox.Text;
@@ -336,7 +330,6 @@ namespace WindowsApplication1
                             c = new StreamWriter(v[1] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                ii.ToString();
                                 c.WriteLine(alway[ii + 1]);
                             }
                             q = inbox.Text;
@@ -355,7 +348,6 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[1] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                ii.ToString();
                                 c.WriteLine(alway[ii + 1]);
                             }
                             q = inbox.Text;
@@ -370,7 +362,6 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[1] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                ii.ToString();
                                 c.WriteLine(alway[ii + 1]);
                             }
                             c.Close();
@@ -403,7 +394,6 @@ namespace WindowsApplication1
                             c = new StreamWriter(v[2] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                ii.ToString();
                                 c.WriteLine(alway[ii + 1]);
                             }
                             q = inbox.Text;
@@ -418,7 +408,6 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[2] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                ii.ToString();
                                 c.WriteLine(alway[ii + 1]);
                             }
                             q = inbox.Text;
@@ -433,7 +422,6 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[2] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                ii.ToString();
                                 c.WriteLine(alway[ii + 1]);
                             }
                             c.Close();
@@ -466,7 +454,6 @@ namespace WindowsApplication1
                             c = new StreamWriter(v[3] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                ii.ToString();
                                 c.WriteLine(alway[ii + 1]);
                             }
                             q = inbox.Text;
@@ -481,7 +468,6 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[3] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                ii.ToString();
                                 c.WriteLine(alway[ii + 1]);
                             }
                             q = inbox.Text;
@@ -496,7 +482,6 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[3] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                ii.ToString();
                                 c.WriteLine(alway[ii + 1]);
                             }
                             c.Close();
@@ -529,7 +514,6 @@ namespace WindowsApplication1
                             c = new StreamWriter(v[4] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                ii.ToString();
                                 c.WriteLine(alway[ii + 1]);
                             }
                             q = inbox.Text;
@@ -544,7 +528,6 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[4] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                ii.ToString();
                                 c.WriteLine(alway[ii + 1]);
                             }
                             q = inbox.Text;
@@ -559,7 +542,6 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[4] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                ii.ToString();
                                 c.WriteLine(alway[ii + 1]);
                             }
                             c.Close();
@@ -592,7 +574,6 @@ namespace WindowsApplication1
                             c = new StreamWriter(v[5] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                ii.ToString();
                                 c.WriteLine(alway[ii + 1]);
                             }
                             q = inbox.Text;
@@ -607,7 +588,6 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[5] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                ii.ToString();
                                 c.WriteLine(alway[ii + 1]);
                             }
                             q = inbox.Text;
@@ -622,7 +602,6 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[5] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                ii.ToString();
                                 c.WriteLine(alway[ii + 1]);
                             }
                             c.Close();
@@ -663,7 +642,6 @@ namespace WindowsApplication1
                 while (n == 0)
                 {
                     m++;
-                    b = m.ToString();
                     alway[m] = g.ReadLine();
                     string bb = alway[m] + "oo";
                     if (bb == "oo")
@@ -682,7 +660,6 @@ namespace WindowsApplication1
                 StreamWriter t = new StreamWriter("Dinners.txt");
                 for (int i = m - 1, ii = 0; ii != i; ii++)
                 {
-                    ii.ToString();
                     t.WriteLine(alway[ii + 1]);
                 }
                 t.Close();
