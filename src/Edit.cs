@@ -28,22 +28,22 @@ namespace WindowsApplication1
         string[] a = new string[7];
         private System.Windows.Forms.NumericUpDown rating;
         private System.Windows.Forms.Label label2;
-        string u8;
-        string u81;
-        string u9;
-        string u91;
+        string lowerLine;
+        string line;
+        string lowerTyped;
+        string typed;
         /// <summary>
         /// End-of-file flag for the read loops. It must be zero on entry, so every pass resets it
         /// together with m.
         /// </summary>
         int n = 0;
-        int ww = 0;
-        int hgor = 0;
+        int flag = 0;
+        int found = 0;
         /// <summary>
         /// Dinner name as loaded. Every rewrite drops lines equal to it before writing the current
         /// name back.
         /// </summary>
-        string mys;
+        string loadedName;
         int m = 0;
         private System.Windows.Forms.Button button3;
         /// <summary>
@@ -68,13 +68,12 @@ namespace WindowsApplication1
 			InitializeComponent();
             StreamReader s;
             s = new StreamReader("edd.txt");
-            mys = s.ReadLine();
-            inbox.Text = mys;
-            string ll = (s.ReadLine());
+            loadedName = s.ReadLine();
+            inbox.Text = loadedName;
+            string ratingLine = s.ReadLine();
             // The rating line must be a number from 1 to 10. ToByte throws on other text or values
             // over 255, and rating.Value throws outside the control's 1 to 10 range.
-            int rate = System.Convert.ToByte(ll);
-            rating.Value = rate;
+            rating.Value = System.Convert.ToByte(ratingLine);
             StreamReader t;
             t = new StreamReader("Cat.txt");
             int h = 0;
@@ -121,28 +120,28 @@ namespace WindowsApplication1
             // (null) into 0, which leaves the box unticked.
             for (int z = 0; z != 6; z++)
             {
-                ww = Convert.ToInt16(s.ReadLine());
-                if (z == 0 && ww > 0)
+                flag = Convert.ToInt16(s.ReadLine());
+                if (z == 0 && flag > 0)
                 {
                     checkBox1.Checked = true;
                     checkBox1.Show();
                 }
-                if (z == 1 && ww > 0)
+                if (z == 1 && flag > 0)
                 {
                     checkBox2.Checked = true;
                     checkBox2.Show();
                 }  
-                if (z == 2 && ww > 0)
+                if (z == 2 && flag > 0)
                 {
                     checkBox3.Checked = true;
                     checkBox3.Show();
                 } 
-                if (z == 3 && ww > 0)
+                if (z == 3 && flag > 0)
                 {
                     checkBox4.Checked = true;
                     checkBox4.Show();
                 } 
-                if (z == 4 && ww > 0)
+                if (z == 4 && flag > 0)
                 {
                     checkBox5.Checked = true;
                     checkBox5.Show();
@@ -179,7 +178,7 @@ namespace WindowsApplication1
                     {
                         n++;
                     }
-                    if (alway[m] == mys)
+                    if (alway[m] == loadedName)
                     {
                         m--;
                     }
@@ -223,25 +222,25 @@ namespace WindowsApplication1
             // first blank line.
             while (l != 1)
             {
-                u81 = dd.ReadLine();
-                if (u81 + "oo" != "oo")
+                line = dd.ReadLine();
+                if (line + "oo" != "oo")
                 {
-                    u8 = u81.ToLowerInvariant();
+                    lowerLine = line.ToLowerInvariant();
                 }
-                u91 = (inbox.Text);
-                u9 = u91.ToLower();
-                if (u8 == u9)
+                typed = inbox.Text;
+                lowerTyped = typed.ToLower();
+                if (lowerLine == lowerTyped)
                 {
                     d++;
                     l++;
                     // A line of the loaded dinner itself is not a duplicate, so d drops back to 0.
                     // A change of case alone is a rename: with "Tacos" loaded, "tacos" is taken.
-                    if (u81 == mys)
+                    if (line == loadedName)
                     {
                         d--;
                     }
                 }
-                string w1 = u81 + "oo";
+                string w1 = line + "oo";
                 if (w1 == "oo")
                 {
                     l++;
@@ -274,7 +273,7 @@ namespace WindowsApplication1
                         {
                             n++;
                         }
-                        if (alway[m] == mys)
+                        if (alway[m] == loadedName)
                         {
                             m--;
                         }
@@ -316,15 +315,15 @@ namespace WindowsApplication1
                             {
                                 n++;
                             }
-                            if (alway[m] == mys)
+                            if (alway[m] == loadedName)
                             {
                                 m--;
-                                hgor = 1;
+                                found = 1;
                             }
 
                         }
                         k.Close();
-                        if (hgor == 1)
+                        if (found == 1)
                         {
                             StreamWriter c;
                             c = new StreamWriter(v[1] + ".txt");
@@ -366,7 +365,7 @@ namespace WindowsApplication1
                             }
                             c.Close();
                         }
-                        n = 0; m = 0;hgor = 0;
+                        n = 0; m = 0;found = 0;
                     }
                     if (u > 2)
                     {
@@ -380,15 +379,15 @@ namespace WindowsApplication1
                             {
                                 n++;
                             }
-                            if (alway[m] == mys)
+                            if (alway[m] == loadedName)
                             {
                                 m--;
-                                hgor = 1;
+                                found = 1;
                             }
 
                         }
                         k.Close();
-                        if (hgor ==1)
+                        if (found ==1)
                         {
                             StreamWriter c;
                             c = new StreamWriter(v[2] + ".txt");
@@ -426,7 +425,7 @@ namespace WindowsApplication1
                             }
                             c.Close();
                         }
-                        n = 0; m = 0;hgor = 0;
+                        n = 0; m = 0;found = 0;
                     }
                     if (u > 3)
                     {
@@ -440,15 +439,15 @@ namespace WindowsApplication1
                             {
                                 n++;
                             }
-                            if (alway[m] == mys)
+                            if (alway[m] == loadedName)
                             {
                                 m--;
-                                hgor = 1;
+                                found = 1;
                             }
 
                         }
                         k.Close();
-                        if (hgor == 1)
+                        if (found == 1)
                         {
                             StreamWriter c;
                             c = new StreamWriter(v[3] + ".txt");
@@ -486,7 +485,7 @@ namespace WindowsApplication1
                             }
                             c.Close();
                         }
-                        n = 0; m = 0; hgor = 0;
+                        n = 0; m = 0; found = 0;
                     }
                     if (u > 4)
                     {
@@ -500,15 +499,15 @@ namespace WindowsApplication1
                             {
                                 n++;
                             }
-                            if (alway[m] == mys)
+                            if (alway[m] == loadedName)
                             {
                                 m--;
-                                hgor = 1;
+                                found = 1;
                             }
 
                         }
                         k.Close();
-                        if (hgor == 1)
+                        if (found == 1)
                         {
                             StreamWriter c;
                             c = new StreamWriter(v[4] + ".txt");
@@ -546,7 +545,7 @@ namespace WindowsApplication1
                             }
                             c.Close();
                         }
-                        n = 0; m = 0; hgor = 0;
+                        n = 0; m = 0; found = 0;
                     }
                     if (u > 5)
                     {
@@ -560,15 +559,15 @@ namespace WindowsApplication1
                             {
                                 n++;
                             }
-                            if (alway[m] == mys)
+                            if (alway[m] == loadedName)
                             {
                                 m--;
-                                hgor = 1;
+                                found = 1;
                             }
 
                         }
                         k.Close();
-                        if (hgor == 1)
+                        if (found == 1)
                         {
                             StreamWriter c;
                             c = new StreamWriter(v[5] + ".txt");
@@ -606,7 +605,7 @@ namespace WindowsApplication1
                             }
                             c.Close();
                         }
-                        n = 0; m = 0; hgor = 0;
+                        n = 0; m = 0; found = 0;
                     }
                     Close();
                 }
@@ -617,7 +616,7 @@ namespace WindowsApplication1
             }
             // Puts the loaded name back in the box, which is what the user sees after a refused
             // duplicate.
-            inbox.Text = mys;
+            inbox.Text = loadedName;
         }
 
         private void rating_Enter_1(object sender, EventArgs e)
@@ -633,7 +632,7 @@ namespace WindowsApplication1
         /// </summary>
         private void button3_Click_1(object sender, EventArgs e)
         {
-            DialogResult result1 = MessageBox.Show("Are you sure you want to delete " + mys, "Alert!",
+            DialogResult result1 = MessageBox.Show("Are you sure you want to delete " + loadedName, "Alert!",
     MessageBoxButtons.YesNo);
             if (result1 == DialogResult.Yes)
             {
@@ -648,7 +647,7 @@ namespace WindowsApplication1
                     {
                         n++;
                     }
-                    if (alway[m] == mys)
+                    if (alway[m] == loadedName)
                     {
                         m--;
                     }
@@ -676,10 +675,10 @@ namespace WindowsApplication1
                         {
                             n++;
                         }
-                        if (doy[m] == mys)
+                        if (doy[m] == loadedName)
                         {
                             m--;
-                            hgor = 1;
+                            found = 1;
                         }
 
                     }
@@ -710,10 +709,10 @@ namespace WindowsApplication1
                         {
                             n++;
                         }
-                        if (doy[m] == mys)
+                        if (doy[m] == loadedName)
                         {
                             m--;
-                            hgor = 1;
+                            found = 1;
                         }
 
                     }
@@ -742,10 +741,10 @@ namespace WindowsApplication1
                         {
                             n++;
                         }
-                        if (doy[m] == mys)
+                        if (doy[m] == loadedName)
                         {
                             m--;
-                            hgor = 1;
+                            found = 1;
                         }
 
                     }
@@ -774,10 +773,10 @@ namespace WindowsApplication1
                         {
                             n++;
                         }
-                        if (doy[m] == mys)
+                        if (doy[m] == loadedName)
                         {
                             m--;
-                            hgor = 1;
+                            found = 1;
                         }
 
                     }
@@ -806,10 +805,10 @@ namespace WindowsApplication1
                         {
                             n++;
                         }
-                        if (doy[m] == mys)
+                        if (doy[m] == loadedName)
                         {
                             m--;
-                            hgor = 1;
+                            found = 1;
                         }
 
                     }

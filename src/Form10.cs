@@ -39,7 +39,7 @@ namespace WindowsApplication1
 		private int x2 = 0;
 		private int n = 0;
 		private int ca = 0;
-		private int hgor = 0;
+		private int found = 0;
 		private string u;
 		private int lon = 0;
 		private string[] x = new string[200];
@@ -805,7 +805,7 @@ namespace WindowsApplication1
 						if (car2[ca] == x[xp[o + 1]])
 						{
 							ca--;
-							hgor = 1;
+							found = 1;
 						}
 					}
 					di.Close();
@@ -816,11 +816,11 @@ namespace WindowsApplication1
 					}
 					ca = 0;
 					// Only a category file that held the dinner gets it back at the new rating.
-					for (int l = 0; hgor == 1 && l != rati.Value; l++)
+					for (int l = 0; found == 1 && l != rati.Value; l++)
 					{
 						di2.WriteLine(x[xp[o + 1]]);
 					}
-					hgor = 0;
+					found = 0;
 					di2.Close();
 				}
 			}
@@ -842,7 +842,7 @@ namespace WindowsApplication1
 						if (car2[ca] == x[xp[o + 1]])
 						{
 							ca--;
-							hgor = 1;
+							found = 1;
 						}
 					}
 					di.Close();
@@ -852,11 +852,11 @@ namespace WindowsApplication1
 						di2.WriteLine(car2[i]);
 					}
 					ca = 0;
-					for (int l = 0; hgor == 1 && l != rati.Value; l++)
+					for (int l = 0; found == 1 && l != rati.Value; l++)
 					{
 						di2.WriteLine(x[xp[o + 1]]);
 					}
-					hgor = 0;
+					found = 0;
 					di2.Close();
 				}
 			}
@@ -878,7 +878,7 @@ namespace WindowsApplication1
 						if (car2[ca] == x[xp[o + 1]])
 						{
 							ca--;
-							hgor = 1;
+							found = 1;
 						}
 					}
 					di.Close();
@@ -888,11 +888,11 @@ namespace WindowsApplication1
 						di2.WriteLine(car2[i]);
 					}
 					ca = 0;
-					for (int l = 0; hgor == 1 && l != rati.Value; l++)
+					for (int l = 0; found == 1 && l != rati.Value; l++)
 					{
 						di2.WriteLine(x[xp[o + 1]]);
 					}
-					hgor = 0;
+					found = 0;
 					di2.Close();
 				}
 			}
@@ -914,7 +914,7 @@ namespace WindowsApplication1
 						if (car2[ca] == x[xp[o + 1]])
 						{
 							ca--;
-							hgor = 1;
+							found = 1;
 						}
 					}
 					di.Close();
@@ -924,11 +924,11 @@ namespace WindowsApplication1
 						di2.WriteLine(car2[i]);
 					}
 					ca = 0;
-					for (int l = 0; hgor == 1 && l != rati.Value; l++)
+					for (int l = 0; found == 1 && l != rati.Value; l++)
 					{
 						di2.WriteLine(x[xp[o + 1]]);
 					}
-					hgor = 0;
+					found = 0;
 					di2.Close();
 				}
 			}
@@ -950,7 +950,7 @@ namespace WindowsApplication1
 						if (car2[ca] == x[xp[o + 1]])
 						{
 							ca--;
-							hgor = 1;
+							found = 1;
 						}
 					}
 					di.Close();
@@ -960,11 +960,11 @@ namespace WindowsApplication1
 						di2.WriteLine(car2[i]);
 					}
 					ca = 0;
-					for (int l = 0; hgor == 1 && l != rati.Value; l++)
+					for (int l = 0; found == 1 && l != rati.Value; l++)
 					{
 						di2.WriteLine(x[xp[o + 1]]);
 					}
-					hgor = 0;
+					found = 0;
 					di2.Close();
 				}
 			}
