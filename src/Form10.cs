@@ -40,7 +40,7 @@ namespace WindowsApplication1
 		private int n = 0;
 		private int ca = 0;
 		private int found = 0;
-		private string u;
+		private string previous;
 		private int lon = 0;
 		private string[] x = new string[200];
 		private string[] car = new string[200];
@@ -50,7 +50,7 @@ namespace WindowsApplication1
 		private string[] car5 = new string[200];
 		private string[] car6 = new string[200];
 		private string[] v = new string[10];
-		private int i8 = 0;
+		private int group = 0;
 		private int[] lon2 = new int[200];
 		private bool cb1 = false;
 		private bool cb2 = false;
@@ -81,7 +81,7 @@ namespace WindowsApplication1
 			{
 				y++;
 				x[y] = di2.ReadLine();
-				if (x[y] == u)
+				if (x[y] == previous)
 				{
 					lon2[pp]++;
 					y--;
@@ -92,7 +92,7 @@ namespace WindowsApplication1
 					pp++;
 					lon2[pp]++;
 				}
-				u = x[y];
+				previous = x[y];
 				string asd = x[y] + "oo";
 				if (asd == "oo")
 				{
@@ -469,7 +469,7 @@ namespace WindowsApplication1
 			cb8 = false;
 			cb9 = false;
 			cb10 = false;
-			i8++;
+			group++;
 			button3.Enabled = true;
 			if (checkBox1.Checked == true)
 			{
@@ -775,17 +775,17 @@ namespace WindowsApplication1
 					}
 				}
 				vb.Close();
-				System.IO.StreamWriter test = new System.IO.StreamWriter("Dinners.txt");
+				System.IO.StreamWriter writer = new System.IO.StreamWriter("Dinners.txt");
 				for (int i = 1; i != ca; i++)
 				{
-					test.WriteLine(car2[i]);
+					writer.WriteLine(car2[i]);
 				}
 				ca = 0;
 				for (int o = 0; o != rati.Value; o++)
 				{
-					test.WriteLine(x[xp[l + 1]]);
+					writer.WriteLine(x[xp[l + 1]]);
 				}
-				test.Close();
+				writer.Close();
 			}
 			if (u2 > 1)
 			{
@@ -1033,9 +1033,9 @@ namespace WindowsApplication1
 		x2 = 0;
 		n = 0;
 		ca = 0;
-		u = "";
+		previous = "";
 		lon = 0;
-		i8 = 0;
+		group = 0;
 		button3.Enabled = false;
 		button2.Enabled = false;
 		cb1 = false;
@@ -1058,7 +1058,7 @@ namespace WindowsApplication1
 		{
 			y++;
 			x[y] = di2.ReadLine();
-			if (x[y] == u)
+			if (x[y] == previous)
 			{
 				lon2[pp]++;
 				y--;
@@ -1069,7 +1069,7 @@ namespace WindowsApplication1
 				pp++;
 				lon2[pp]++;
 			}
-			u = x[y];
+			previous = x[y];
 			string asd = x[y] + "oo";
 			if (asd == "oo")
 			{
@@ -1159,9 +1159,9 @@ namespace WindowsApplication1
 			cb8 = false;
 			cb9 = false;
 			cb10 = false;
-			i8--;
+			group--;
 			button2.Enabled = true;
-			if (i8 == 0)
+			if (group == 0)
 			{
 				button3.Enabled = false;
 			}
