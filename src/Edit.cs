@@ -77,15 +77,13 @@ namespace WindowsApplication1
             StreamReader t;
             t = new StreamReader("Cat.txt");
             int h = 0;
-            // Stops at the first empty line or end of file, since null + "oo" and "" + "oo" both
-            // equal "oo". With Fish, Pasta, Soup, u ends at 4 and v[4] is null. Cat.txt may hold
-            // at most five names, because a sixth would index v[7].
+            // Stops at the first empty line or end of file. With Fish, Pasta, Soup, u ends at 4 and
+            // v[4] is null. Cat.txt may hold at most five names, because a sixth would index v[7].
             while (h != 1)
             {
                 u++;
                 v[u] = t.ReadLine();
-                string Cv = v[u] + "oo";
-                if (Cv == "oo")
+                if (string.IsNullOrEmpty(v[u]))
                 {
                     h++;
                 }
@@ -161,8 +159,7 @@ namespace WindowsApplication1
            
             rating.Value = 1;
             SelectNextControl(rating, false, true, false, false);
-            string v = inbox.Text+"oo";
-            if (v == "oo")
+            if (string.IsNullOrEmpty(inbox.Text))
             {
                 MessageBox.Show("Please Input a Dinner");
             }
@@ -173,8 +170,7 @@ namespace WindowsApplication1
                 {
                     m++;
                     alway[m] = g.ReadLine();
-                    string bb = alway[m] + "oo";
-                    if (bb == "oo")
+                    if (string.IsNullOrEmpty(alway[m]))
                     {
                         n++;
                     }
@@ -223,7 +219,7 @@ namespace WindowsApplication1
             while (l != 1)
             {
                 line = dd.ReadLine();
-                if (line + "oo" != "oo")
+                if (!string.IsNullOrEmpty(line))
                 {
                     lowerLine = line.ToLowerInvariant();
                 }
@@ -240,8 +236,7 @@ namespace WindowsApplication1
                         d--;
                     }
                 }
-                string w1 = line + "oo";
-                if (w1 == "oo")
+                if (string.IsNullOrEmpty(line))
                 {
                     l++;
                 }
@@ -252,9 +247,8 @@ namespace WindowsApplication1
             // d is only ever 0 or 1, because the search ends on its first match.
             if (d != 1)
             {
-                string j = inbox.Text + "oo";
                 // An empty name closes the dialog without writing anything.
-                if (j == "oo")
+                if (string.IsNullOrEmpty(inbox.Text))
                 {
                     Close();
                 }
@@ -268,8 +262,7 @@ namespace WindowsApplication1
                     {
                         m++;
                         alway[m] = g.ReadLine();
-                        string bb = alway[m] + "oo";
-                        if (bb == "oo")
+                        if (string.IsNullOrEmpty(alway[m]))
                         {
                             n++;
                         }
@@ -310,8 +303,7 @@ namespace WindowsApplication1
                         {
                             m++;
                             alway[m] = k.ReadLine();
-                            string bb = alway[m] + "oo";
-                            if (bb == "oo")
+                            if (string.IsNullOrEmpty(alway[m]))
                             {
                                 n++;
                             }
@@ -374,8 +366,7 @@ namespace WindowsApplication1
                         {
                             m++;
                             alway[m] = k.ReadLine();
-                            string bb = alway[m] + "oo";
-                            if (bb == "oo")
+                            if (string.IsNullOrEmpty(alway[m]))
                             {
                                 n++;
                             }
@@ -434,8 +425,7 @@ namespace WindowsApplication1
                         {
                             m++;
                             alway[m] = k.ReadLine();
-                            string bb = alway[m] + "oo";
-                            if (bb == "oo")
+                            if (string.IsNullOrEmpty(alway[m]))
                             {
                                 n++;
                             }
@@ -494,8 +484,7 @@ namespace WindowsApplication1
                         {
                             m++;
                             alway[m] = k.ReadLine();
-                            string bb = alway[m] + "oo";
-                            if (bb == "oo")
+                            if (string.IsNullOrEmpty(alway[m]))
                             {
                                 n++;
                             }
@@ -554,8 +543,7 @@ namespace WindowsApplication1
                         {
                             m++;
                             alway[m] = k.ReadLine();
-                            string bb = alway[m] + "oo";
-                            if (bb == "oo")
+                            if (string.IsNullOrEmpty(alway[m]))
                             {
                                 n++;
                             }
@@ -642,8 +630,7 @@ namespace WindowsApplication1
                 {
                     m++;
                     alway[m] = g.ReadLine();
-                    string bb = alway[m] + "oo";
-                    if (bb == "oo")
+                    if (string.IsNullOrEmpty(alway[m]))
                     {
                         n++;
                     }
@@ -670,8 +657,7 @@ namespace WindowsApplication1
                     {
                         m++;
                         doy[m] = k.ReadLine();
-                        string bb = doy[m] + "oo";
-                        if (bb == "oo")
+                        if (string.IsNullOrEmpty(doy[m]))
                         {
                             n++;
                         }
@@ -704,8 +690,7 @@ namespace WindowsApplication1
                     {
                         m++;
                         doy[m] = k.ReadLine();
-                        string bb = doy[m] + "oo";
-                        if (bb == "oo")
+                        if (string.IsNullOrEmpty(doy[m]))
                         {
                             n++;
                         }
@@ -736,8 +721,7 @@ namespace WindowsApplication1
                     {
                         m++;
                         doy[m] = k.ReadLine();
-                        string bb = doy[m] + "oo";
-                        if (bb == "oo")
+                        if (string.IsNullOrEmpty(doy[m]))
                         {
                             n++;
                         }
@@ -768,8 +752,7 @@ namespace WindowsApplication1
                     {
                         m++;
                         doy[m] = k.ReadLine();
-                        string bb = doy[m] + "oo";
-                        if (bb == "oo")
+                        if (string.IsNullOrEmpty(doy[m]))
                         {
                             n++;
                         }
@@ -800,8 +783,7 @@ namespace WindowsApplication1
                     {
                         m++;
                         doy[m] = k.ReadLine();
-                        string bb = doy[m] + "oo";
-                        if (bb == "oo")
+                        if (string.IsNullOrEmpty(doy[m]))
                         {
                             n++;
                         }

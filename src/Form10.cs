@@ -93,8 +93,7 @@ namespace WindowsApplication1
 					lon2[pp]++;
 				}
 				previous = x[y];
-				string asd = x[y] + "oo";
-				if (asd == "oo")
+				if (string.IsNullOrEmpty(x[y]))
 				{
 					vvoo++;
 				}
@@ -162,8 +161,7 @@ namespace WindowsApplication1
 			{
 				u2++;
 				v[u2] = cat.ReadLine();
-				string asd = v[u2] + "oo";
-				if (asd == "oo")
+				if (string.IsNullOrEmpty(v[u2]))
 				{
 					vvo++;
 				}
@@ -764,8 +762,7 @@ namespace WindowsApplication1
 				{
 					ca++;
 					car2[ca] = vb.ReadLine();
-					string ok = car2[ca] + "oo";
-					if (ok == "oo")
+					if (string.IsNullOrEmpty(car2[ca]))
 					{
 						ww2++;
 					}
@@ -797,8 +794,7 @@ namespace WindowsApplication1
 					{
 						ca++;
 						car2[ca] = di.ReadLine();
-						string ok = car2[ca] + "oo";
-						if (ok == "oo")
+						if (string.IsNullOrEmpty(car2[ca]))
 						{
 							ggg++;
 						}
@@ -834,8 +830,7 @@ namespace WindowsApplication1
 					{
 						ca++;
 						car2[ca] = di.ReadLine();
-						string ok = car2[ca] + "oo";
-						if (ok == "oo")
+						if (string.IsNullOrEmpty(car2[ca]))
 						{
 							ggg++;
 						}
@@ -870,8 +865,7 @@ namespace WindowsApplication1
 					{
 						ca++;
 						car2[ca] = di.ReadLine();
-						string ok = car2[ca] + "oo";
-						if (ok == "oo")
+						if (string.IsNullOrEmpty(car2[ca]))
 						{
 							ggg++;
 						}
@@ -906,8 +900,7 @@ namespace WindowsApplication1
 					{
 						ca++;
 						car2[ca] = di.ReadLine();
-						string ok = car2[ca] + "oo";
-						if (ok == "oo")
+						if (string.IsNullOrEmpty(car2[ca]))
 						{
 							ggg++;
 						}
@@ -942,8 +935,7 @@ namespace WindowsApplication1
 					{
 						ca++;
 						car2[ca] = di.ReadLine();
-						string ok = car2[ca] + "oo";
-						if (ok == "oo")
+						if (string.IsNullOrEmpty(car2[ca]))
 						{
 							ggg++;
 						}
@@ -1070,8 +1062,7 @@ namespace WindowsApplication1
 				lon2[pp]++;
 			}
 			previous = x[y];
-			string asd = x[y] + "oo";
-			if (asd == "oo")
+			if (string.IsNullOrEmpty(x[y]))
 			{
 				vvoo++;
 			}
@@ -1137,8 +1128,7 @@ namespace WindowsApplication1
 		{
 			u2++;
 			v[u2] = cat.ReadLine();
-			string asd = v[u2] + "oo";
-			if (asd == "oo")
+			if (string.IsNullOrEmpty(v[u2]))
 			{
 				vvo++;
 			}
