@@ -50,14 +50,14 @@ namespace WindowsApplication1
         /// Line buffer for rewrites, filled from index 1. Each file may hold at most 1998 lines
         /// before its first blank one, because the terminator also takes a slot.
         /// </summary>
-        string[] alway = new string[2000];
+        string[] lines = new string[2000];
         private CheckBox checkBox5;
         private CheckBox checkBox4;
         private CheckBox checkBox3;
         private CheckBox checkBox2;
         private CheckBox checkBox1;
         private Label label3;
-        string[] doy = new string[2000];
+        string[] remaining = new string[2000];
         /// <summary>
 		/// Required designer variable.
 		/// </summary>
@@ -169,12 +169,12 @@ namespace WindowsApplication1
                 while (n == 0)
                 {
                     m++;
-                    alway[m] = g.ReadLine();
-                    if (string.IsNullOrEmpty(alway[m]))
+                    lines[m] = g.ReadLine();
+                    if (string.IsNullOrEmpty(lines[m]))
                     {
                         n++;
                     }
-                    if (alway[m] == loadedName)
+                    if (lines[m] == loadedName)
                     {
                         m--;
                     }
@@ -185,7 +185,7 @@ namespace WindowsApplication1
                 StreamWriter t = new StreamWriter("Dinners.txt");
                 for (int i = m - 1, ii = 0; ii != i; ii++)
                 {
-                    t.WriteLine(alway[ii + 1]);
+                    t.WriteLine(lines[ii + 1]);
                 }
                 q = inbox.Text;
                 for (int j = 0; j != rating.Value; j++)
@@ -256,17 +256,17 @@ namespace WindowsApplication1
                 {
                     // Every line equal to the loaded name is dropped, because m steps back and the
                     // next line overwrites that slot. For A, Tacos, Tacos, B with "Tacos" loaded,
-                    // alway[1..2] ends as A, B and m stops at 3 on the terminator.
+                    // lines[1..2] ends as A, B and m stops at 3 on the terminator.
                     StreamReader g = new StreamReader("Dinners.txt");
                     while (n == 0)
                     {
                         m++;
-                        alway[m] = g.ReadLine();
-                        if (string.IsNullOrEmpty(alway[m]))
+                        lines[m] = g.ReadLine();
+                        if (string.IsNullOrEmpty(lines[m]))
                         {
                             n++;
                         }
-                        if (alway[m] == loadedName)
+                        if (lines[m] == loadedName)
                         {
                             m--;
                         }
@@ -274,15 +274,15 @@ namespace WindowsApplication1
                     }
                     // The reader must be closed before the writer opens the same path, and
                     // StreamWriter truncates the file. All kept lines therefore have to be in
-                    // alway first.
+                    // lines first.
                     g.Close();
                     string q;
                     StreamWriter t = new StreamWriter("Dinners.txt");
-                    // Writes alway[1] to alway[m-1]. The terminator is left out, and anything
+                    // Writes lines[1] to lines[m-1]. The terminator is left out, and anything
                     // after a blank line is not written back.
                     for (int i = m - 1, ii = 0; ii != i; ii++)
                     {
-                        t.WriteLine(alway[ii + 1]);
+                        t.WriteLine(lines[ii + 1]);
                     }
                     q = inbox.Text;
                     // The name is written once per rating point, so a rating of 3 lists the dinner
@@ -302,12 +302,12 @@ namespace WindowsApplication1
                         while (n == 0)
                         {
                             m++;
-                            alway[m] = k.ReadLine();
-                            if (string.IsNullOrEmpty(alway[m]))
+                            lines[m] = k.ReadLine();
+                            if (string.IsNullOrEmpty(lines[m]))
                             {
                                 n++;
                             }
-                            if (alway[m] == loadedName)
+                            if (lines[m] == loadedName)
                             {
                                 m--;
                                 found = 1;
@@ -321,7 +321,7 @@ namespace WindowsApplication1
                             c = new StreamWriter(v[1] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                c.WriteLine(alway[ii + 1]);
+                                c.WriteLine(lines[ii + 1]);
                             }
                             q = inbox.Text;
                             for (int b = 0; b != rating.Value; b++)
@@ -339,7 +339,7 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[1] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                c.WriteLine(alway[ii + 1]);
+                                c.WriteLine(lines[ii + 1]);
                             }
                             q = inbox.Text;
                             for (int b = 0; b != rating.Value; b++)
@@ -353,7 +353,7 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[1] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                c.WriteLine(alway[ii + 1]);
+                                c.WriteLine(lines[ii + 1]);
                             }
                             c.Close();
                         }
@@ -365,12 +365,12 @@ namespace WindowsApplication1
                         while (n == 0)
                         {
                             m++;
-                            alway[m] = k.ReadLine();
-                            if (string.IsNullOrEmpty(alway[m]))
+                            lines[m] = k.ReadLine();
+                            if (string.IsNullOrEmpty(lines[m]))
                             {
                                 n++;
                             }
-                            if (alway[m] == loadedName)
+                            if (lines[m] == loadedName)
                             {
                                 m--;
                                 found = 1;
@@ -384,7 +384,7 @@ namespace WindowsApplication1
                             c = new StreamWriter(v[2] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                c.WriteLine(alway[ii + 1]);
+                                c.WriteLine(lines[ii + 1]);
                             }
                             q = inbox.Text;
                             for (int b = 0; b != rating.Value; b++)
@@ -398,7 +398,7 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[2] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                c.WriteLine(alway[ii + 1]);
+                                c.WriteLine(lines[ii + 1]);
                             }
                             q = inbox.Text;
                             for (int b = 0; b != rating.Value; b++)
@@ -412,7 +412,7 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[2] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                c.WriteLine(alway[ii + 1]);
+                                c.WriteLine(lines[ii + 1]);
                             }
                             c.Close();
                         }
@@ -424,12 +424,12 @@ namespace WindowsApplication1
                         while (n == 0)
                         {
                             m++;
-                            alway[m] = k.ReadLine();
-                            if (string.IsNullOrEmpty(alway[m]))
+                            lines[m] = k.ReadLine();
+                            if (string.IsNullOrEmpty(lines[m]))
                             {
                                 n++;
                             }
-                            if (alway[m] == loadedName)
+                            if (lines[m] == loadedName)
                             {
                                 m--;
                                 found = 1;
@@ -443,7 +443,7 @@ namespace WindowsApplication1
                             c = new StreamWriter(v[3] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                c.WriteLine(alway[ii + 1]);
+                                c.WriteLine(lines[ii + 1]);
                             }
                             q = inbox.Text;
                             for (int b = 0; b != rating.Value; b++)
@@ -457,7 +457,7 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[3] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                c.WriteLine(alway[ii + 1]);
+                                c.WriteLine(lines[ii + 1]);
                             }
                             q = inbox.Text;
                             for (int b = 0; b != rating.Value; b++)
@@ -471,7 +471,7 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[3] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                c.WriteLine(alway[ii + 1]);
+                                c.WriteLine(lines[ii + 1]);
                             }
                             c.Close();
                         }
@@ -483,12 +483,12 @@ namespace WindowsApplication1
                         while (n == 0)
                         {
                             m++;
-                            alway[m] = k.ReadLine();
-                            if (string.IsNullOrEmpty(alway[m]))
+                            lines[m] = k.ReadLine();
+                            if (string.IsNullOrEmpty(lines[m]))
                             {
                                 n++;
                             }
-                            if (alway[m] == loadedName)
+                            if (lines[m] == loadedName)
                             {
                                 m--;
                                 found = 1;
@@ -502,7 +502,7 @@ namespace WindowsApplication1
                             c = new StreamWriter(v[4] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                c.WriteLine(alway[ii + 1]);
+                                c.WriteLine(lines[ii + 1]);
                             }
                             q = inbox.Text;
                             for (int b = 0; b != rating.Value; b++)
@@ -516,7 +516,7 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[4] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                c.WriteLine(alway[ii + 1]);
+                                c.WriteLine(lines[ii + 1]);
                             }
                             q = inbox.Text;
                             for (int b = 0; b != rating.Value; b++)
@@ -530,7 +530,7 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[4] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                c.WriteLine(alway[ii + 1]);
+                                c.WriteLine(lines[ii + 1]);
                             }
                             c.Close();
                         }
@@ -542,12 +542,12 @@ namespace WindowsApplication1
                         while (n == 0)
                         {
                             m++;
-                            alway[m] = k.ReadLine();
-                            if (string.IsNullOrEmpty(alway[m]))
+                            lines[m] = k.ReadLine();
+                            if (string.IsNullOrEmpty(lines[m]))
                             {
                                 n++;
                             }
-                            if (alway[m] == loadedName)
+                            if (lines[m] == loadedName)
                             {
                                 m--;
                                 found = 1;
@@ -561,7 +561,7 @@ namespace WindowsApplication1
                             c = new StreamWriter(v[5] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                c.WriteLine(alway[ii + 1]);
+                                c.WriteLine(lines[ii + 1]);
                             }
                             q = inbox.Text;
                             for (int bi = 0; bi != rating.Value; bi++)
@@ -575,7 +575,7 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[5] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                c.WriteLine(alway[ii + 1]);
+                                c.WriteLine(lines[ii + 1]);
                             }
                             q = inbox.Text;
                             for (int b = 0; b != rating.Value; b++)
@@ -589,7 +589,7 @@ namespace WindowsApplication1
                             StreamWriter c = new StreamWriter(v[5] + ".txt");
                             for (int i = m - 1, ii = 0; ii != i; ii++)
                             {
-                                c.WriteLine(alway[ii + 1]);
+                                c.WriteLine(lines[ii + 1]);
                             }
                             c.Close();
                         }
@@ -629,12 +629,12 @@ namespace WindowsApplication1
                 while (n == 0)
                 {
                     m++;
-                    alway[m] = g.ReadLine();
-                    if (string.IsNullOrEmpty(alway[m]))
+                    lines[m] = g.ReadLine();
+                    if (string.IsNullOrEmpty(lines[m]))
                     {
                         n++;
                     }
-                    if (alway[m] == loadedName)
+                    if (lines[m] == loadedName)
                     {
                         m--;
                     }
@@ -646,7 +646,7 @@ namespace WindowsApplication1
                 StreamWriter t = new StreamWriter("Dinners.txt");
                 for (int i = m - 1, ii = 0; ii != i; ii++)
                 {
-                    t.WriteLine(alway[ii + 1]);
+                    t.WriteLine(lines[ii + 1]);
                 }
                 t.Close();
                 if(u > 1)
@@ -656,12 +656,12 @@ namespace WindowsApplication1
                     while (n == 0)
                     {
                         m++;
-                        doy[m] = k.ReadLine();
-                        if (string.IsNullOrEmpty(doy[m]))
+                        remaining[m] = k.ReadLine();
+                        if (string.IsNullOrEmpty(remaining[m]))
                         {
                             n++;
                         }
-                        if (doy[m] == loadedName)
+                        if (remaining[m] == loadedName)
                         {
                             m--;
                             found = 1;
@@ -670,17 +670,17 @@ namespace WindowsApplication1
                     }
                     k.Close();
                     StreamWriter c = new StreamWriter(v[1] + ".txt");
-                    // Writes doy[1] to doy[m-1]. A file with no lines before its first blank one
-                    // gives m = 1 and is left empty.
+                    // Writes remaining[1] to remaining[m-1]. A file with no lines before its first
+                    // blank one gives m = 1 and is left empty.
                     for (int ii = 1; ii != m; ii++)
                     {
-                        c.WriteLine(doy[ii]);
+                        c.WriteLine(remaining[ii]);
                     }
                     c.Close();
                 }
                 for (int ii = 0; ii < 2000; ii++)
                 {
-                    doy[ii] = "";
+                    remaining[ii] = "";
                 }
                 if(u > 2)
                 {
@@ -689,12 +689,12 @@ namespace WindowsApplication1
                     while (n == 0)
                     {
                         m++;
-                        doy[m] = k.ReadLine();
-                        if (string.IsNullOrEmpty(doy[m]))
+                        remaining[m] = k.ReadLine();
+                        if (string.IsNullOrEmpty(remaining[m]))
                         {
                             n++;
                         }
-                        if (doy[m] == loadedName)
+                        if (remaining[m] == loadedName)
                         {
                             m--;
                             found = 1;
@@ -705,13 +705,13 @@ namespace WindowsApplication1
                     StreamWriter c = new StreamWriter(v[2] + ".txt");
                     for (int ii = 1; ii != m; ii++)
                     {
-                        c.WriteLine(doy[ii]);
+                        c.WriteLine(remaining[ii]);
                     }
                     c.Close();
                 }
                 for (int ii = 0; ii < 2000; ii++)
                 {
-                    doy[ii] = "";
+                    remaining[ii] = "";
                 }
                 if (u > 3)
                 {
@@ -720,12 +720,12 @@ namespace WindowsApplication1
                     while (n == 0)
                     {
                         m++;
-                        doy[m] = k.ReadLine();
-                        if (string.IsNullOrEmpty(doy[m]))
+                        remaining[m] = k.ReadLine();
+                        if (string.IsNullOrEmpty(remaining[m]))
                         {
                             n++;
                         }
-                        if (doy[m] == loadedName)
+                        if (remaining[m] == loadedName)
                         {
                             m--;
                             found = 1;
@@ -736,13 +736,13 @@ namespace WindowsApplication1
                     StreamWriter c = new StreamWriter(v[3] + ".txt");
                     for (int ii = 1; ii != m; ii++)
                     {
-                        c.WriteLine(doy[ii]);
+                        c.WriteLine(remaining[ii]);
                     }
                     c.Close();
                 }
                 for (int ii = 0; ii < 2000; ii++)
                 {
-                    doy[ii] = "";
+                    remaining[ii] = "";
                 }
                 if (u > 4)
                 {
@@ -751,12 +751,12 @@ namespace WindowsApplication1
                     while (n == 0)
                     {
                         m++;
-                        doy[m] = k.ReadLine();
-                        if (string.IsNullOrEmpty(doy[m]))
+                        remaining[m] = k.ReadLine();
+                        if (string.IsNullOrEmpty(remaining[m]))
                         {
                             n++;
                         }
-                        if (doy[m] == loadedName)
+                        if (remaining[m] == loadedName)
                         {
                             m--;
                             found = 1;
@@ -767,13 +767,13 @@ namespace WindowsApplication1
                     StreamWriter c = new StreamWriter(v[4] + ".txt");
                     for (int ii = 1; ii != m; ii++)
                     {
-                        c.WriteLine(doy[ii]);
+                        c.WriteLine(remaining[ii]);
                     }
                     c.Close();
                 }
                 for (int ii = 0; ii < 2000; ii++)
                 {
-                    doy[ii] = "";
+                    remaining[ii] = "";
                 }
                 if (u > 5)
                 {
@@ -782,12 +782,12 @@ namespace WindowsApplication1
                     while (n == 0)
                     {
                         m++;
-                        doy[m] = k.ReadLine();
-                        if (string.IsNullOrEmpty(doy[m]))
+                        remaining[m] = k.ReadLine();
+                        if (string.IsNullOrEmpty(remaining[m]))
                         {
                             n++;
                         }
-                        if (doy[m] == loadedName)
+                        if (remaining[m] == loadedName)
                         {
                             m--;
                             found = 1;
@@ -798,13 +798,13 @@ namespace WindowsApplication1
                     StreamWriter c = new StreamWriter(v[5] + ".txt");
                     for (int ii = 1; ii != m; ii++)
                     {
-                        c.WriteLine(doy[ii]);
+                        c.WriteLine(remaining[ii]);
                     }
                     c.Close();
                 }
                 for (int ii = 0; ii < 2000; ii++)
                 {
-                    doy[ii] = "";
+                    remaining[ii] = "";
                 }
                 Close();
             }
