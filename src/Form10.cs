@@ -76,8 +76,8 @@ namespace WindowsApplication1
 			t = di.ReadLine();
 			di.Close();
 			System.IO.StreamReader di2 = new System.IO.StreamReader("Dinners.txt");
-			int vvoo=0;
-			while (vvoo!=1)
+			int endOfDinners=0;
+			while (endOfDinners!=1)
 			{
 				y++;
 				x[y] = di2.ReadLine();
@@ -95,7 +95,7 @@ namespace WindowsApplication1
 				previous = x[y];
 				if (string.IsNullOrEmpty(x[y]))
 				{
-					vvoo++;
+					endOfDinners++;
 				}
 			}
 			di2.Close();
@@ -156,14 +156,14 @@ namespace WindowsApplication1
 			}
 
 			System.IO.StreamReader cat = new System.IO.StreamReader("Cat.txt");
-			int vvo = 0;
-			while (vvo != 1)
+			int endOfCategories = 0;
+			while (endOfCategories != 1)
 			{
 				u2++;
 				v[u2] = cat.ReadLine();
 				if (string.IsNullOrEmpty(v[u2]))
 				{
-					vvo++;
+					endOfCategories++;
 				}
 			}
 			cat.Close();
@@ -757,14 +757,14 @@ namespace WindowsApplication1
 			for (int l = 0; l != x2; l++)
 			{
 				System.IO.StreamReader vb = new System.IO.StreamReader("Dinners.txt");
-				int ww2 = 0;
-				while (ww2 != 1)
+				int endOfFile = 0;
+				while (endOfFile != 1)
 				{
 					ca++;
 					car2[ca] = vb.ReadLine();
 					if (string.IsNullOrEmpty(car2[ca]))
 					{
-						ww2++;
+						endOfFile++;
 					}
 					if (car2[ca] == x[xp[l + 1]])
 					{
@@ -789,14 +789,14 @@ namespace WindowsApplication1
 				for (int o = 0; o != x2; o++)
 				{
 					System.IO.StreamReader di = new System.IO.StreamReader(v[1] + ".txt");
-					int ggg = 0;
-					while (ggg != 1)
+					int endOfFile = 0;
+					while (endOfFile != 1)
 					{
 						ca++;
 						car2[ca] = di.ReadLine();
 						if (string.IsNullOrEmpty(car2[ca]))
 						{
-							ggg++;
+							endOfFile++;
 						}
 						if (car2[ca] == x[xp[o + 1]])
 						{
@@ -825,14 +825,14 @@ namespace WindowsApplication1
 				for (int o = 0; o != x2; o++)
 				{
 					System.IO.StreamReader di = new System.IO.StreamReader(v[2] + ".txt");
-					int ggg = 0;
-					while (ggg != 1)
+					int endOfFile = 0;
+					while (endOfFile != 1)
 					{
 						ca++;
 						car2[ca] = di.ReadLine();
 						if (string.IsNullOrEmpty(car2[ca]))
 						{
-							ggg++;
+							endOfFile++;
 						}
 						if (car2[ca] == x[xp[o + 1]])
 						{
@@ -860,14 +860,14 @@ namespace WindowsApplication1
 				for (int o = 0; o != x2; o++)
 				{
 					System.IO.StreamReader di = new System.IO.StreamReader(v[3] + ".txt");
-					int ggg = 0;
-					while (ggg != 1)
+					int endOfFile = 0;
+					while (endOfFile != 1)
 					{
 						ca++;
 						car2[ca] = di.ReadLine();
 						if (string.IsNullOrEmpty(car2[ca]))
 						{
-							ggg++;
+							endOfFile++;
 						}
 						if (car2[ca] == x[xp[o + 1]])
 						{
@@ -895,14 +895,14 @@ namespace WindowsApplication1
 				for (int o = 0; o != x2; o++)
 				{
 					System.IO.StreamReader di = new System.IO.StreamReader(v[4] + ".txt");
-					int ggg = 0;
-					while (ggg != 1)
+					int endOfFile = 0;
+					while (endOfFile != 1)
 					{
 						ca++;
 						car2[ca] = di.ReadLine();
 						if (string.IsNullOrEmpty(car2[ca]))
 						{
-							ggg++;
+							endOfFile++;
 						}
 						if (car2[ca] == x[xp[o + 1]])
 						{
@@ -930,14 +930,14 @@ namespace WindowsApplication1
 				for (int o = 0; o != x2; o++)
 				{
 					System.IO.StreamReader di = new System.IO.StreamReader(v[5] + ".txt");
-					int ggg = 0;
-					while (ggg != 1)
+					int endOfFile = 0;
+					while (endOfFile != 1)
 					{
 						ca++;
 						car2[ca] = di.ReadLine();
 						if (string.IsNullOrEmpty(car2[ca]))
 						{
-							ggg++;
+							endOfFile++;
 						}
 						if (car2[ca] == x[xp[o + 1]])
 						{
@@ -1045,8 +1045,8 @@ namespace WindowsApplication1
 		t = di.ReadLine();
 		di.Close();
 		System.IO.StreamReader di2 = new System.IO.StreamReader("Dinners.txt");
-		int vvoo = 0;
-		while (vvoo != 1)
+		int endOfDinners = 0;
+		while (endOfDinners != 1)
 		{
 			y++;
 			x[y] = di2.ReadLine();
@@ -1064,7 +1064,7 @@ namespace WindowsApplication1
 			previous = x[y];
 			if (string.IsNullOrEmpty(x[y]))
 			{
-				vvoo++;
+				endOfDinners++;
 			}
 		}
 		lon = lon + 10;
@@ -1123,14 +1123,14 @@ namespace WindowsApplication1
 			button2.Enabled = true;
 		}
 		System.IO.StreamReader cat = new System.IO.StreamReader("Cat.txt");
-		int vvo = 0;
-		while (vvo != 1)
+		int endOfCategories = 0;
+		while (endOfCategories != 1)
 		{
 			u2++;
 			v[u2] = cat.ReadLine();
 			if (string.IsNullOrEmpty(v[u2]))
 			{
-				vvo++;
+				endOfCategories++;
 			}
 		}
 		di2.Close();
